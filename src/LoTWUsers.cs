@@ -1,15 +1,30 @@
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace ZalleDor
 {
     public static class LoTWUsers
     {
+        static List<string> Calls;
+
         /// <summary>
-        /// Always answers false, so any caller sees every call sign as not in the list.
+        /// Whether the call is in lotw-user-activity.csv in the settings folder, read on the first call.
         /// </summary>
         public static bool CheckIfInList(string call)
         {
-            return false;
+            if (Calls == null)
+            {
+                Calls = new List<string>();
+                string FileName = MainWorker.userPathSettings + "\\lotw-user-activity.csv";
+                if (ApplicationPath.FileExists(FileName))
+                {
+                    foreach (string Line in FileFunctions.ReadAsciiFile(FileName, true))
+                    {
+                        Calls.Add(StringFunctions.ParseCommaDelimitedData(Line)[0]);
+                    }
+                }
+            }
+            return Calls.Contains(call);
         }
     }
 }
