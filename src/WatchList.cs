@@ -35,16 +35,16 @@ namespace ZalleDor
 
                     foreach (string Line in Data)
                     {
-                        VariablesWatchListRecords Spot = new VariablesWatchListRecords();
+                        VariablesWatchListRecords WatchListRecord = new VariablesWatchListRecords();
 
                         List<string> DataList = StringFunctions.ParseCommaDelimitedData(Line);
                         // Every line needs a call and a description; a line with fewer fields
                         // throws, the message is shown and loading stops with only the earlier
                         // lines kept.
-                        Spot.Call = DataList[0];
-                        Spot.Description = DataList[1];
+                        WatchListRecord.Call = DataList[0];
+                        WatchListRecord.Description = DataList[1];
 
-                        WatchListRecords.WatchlistRecords.Add(Spot);
+                        WatchListRecords.WatchlistRecords.Add(WatchListRecord);
                     }
                 }
             }
